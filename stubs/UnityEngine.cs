@@ -29,6 +29,6 @@ namespace UnityEngine
             return component;
         }
 
-        private List<MonoBehaviour> components = [];
+        private List<MonoBehaviour> components = new List<MonoBehaviour>();
     }
 }
